@@ -28,6 +28,7 @@ namespace ObbeTra
         private NumericUpDown numericUpDown_Serial_No;
         private Label label1;
         private System.ComponentModel.Container components = null;
+        private HID device = new HID();
         #endregion
        #region ( Contructor and Dispose )
         public Set_Up()
@@ -199,6 +200,8 @@ namespace ObbeTra
 
         private void Save_Serial_Click(object sender, System.EventArgs e)
         {
+            Set_Up1.Save_Serial(device, numericUpDown_Serial_No.Value);
+            Set_Up1.Show_Device_State(device, lblDeviceState, label_Model, label_Serial_value);
         }
     }
 }
